@@ -946,7 +946,6 @@ public sealed partial class SmartContract : pb::IMessage<SmartContract>
 
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public enum EntryType {
               /// <summary>
@@ -961,7 +960,6 @@ public sealed partial class SmartContract : pb::IMessage<SmartContract>
               [pbr::OriginalName("Receive")] Receive = 5,
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public enum StateMutabilityType {
               /// <summary>

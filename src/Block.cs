@@ -25,7 +25,7 @@ public static pb::MessageParser<BlockHeader> Parser { get { return _parser; } }
 public static pbr::MessageDescriptor Descriptor {
     // Descriptor lookup is by position among the file's top-level messages. It stays correct only
     // while this class and the reflection descriptor come from the same schema.
-    get { return global::TronNet.Protocol.TronReflection.Descriptor.MessageTypes[30]; }
+    get { return global::TronNet.Protocol.TronReflection.Descriptor.MessageTypes[20]; }
   }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -37,7 +37,7 @@ public sealed class MetricsInfo : pb::IMessage<MetricsInfo>, pb::IBufferMessage 
     // This is the position of this message among the file descriptor's top-level messages, and it
     // must match the order there. Reflection, JSON formatting and ToString rely on it; binary
     // reading and writing do not.
-    get { return global::TronNet.Protocol.TronReflection.Descriptor.MessageTypes[42]; }
+    get { return global::TronNet.Protocol.TronReflection.Descriptor.MessageTypes[24]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -23,9 +23,9 @@ namespace TronNet.Protocol {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // The descriptor is found by position 25 in the file's message list, so it depends on
+      // The descriptor is found by position 17 in the file's message list, so it depends on
       // declaration order in the generated reflection data.
-      get { return global::TronNet.Protocol.TronReflection.Descriptor.MessageTypes[25]; }
+      get { return global::TronNet.Protocol.TronReflection.Descriptor.MessageTypes[17]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

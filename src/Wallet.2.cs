@@ -18,6 +18,29 @@ namespace TronNet.Protocol
             public static readonly bool IsBufferMessage = System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
         }
 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, SerializationContext context)
+        {
+            if (message is global::Google.Protobuf.IBufferMessage)
+            {
+                context.SetPayloadLength(message.CalculateSize());
+                global::Google.Protobuf.MessageExtensions.WriteTo(message, context.GetBufferWriter());
+                context.Complete();
+                return;
+            }
+            context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static T __Helper_DeserializeMessage<T>(DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
+        {
+            if (__Helper_MessageCache<T>.IsBufferMessage)
+            {
+                return parser.ParseFrom(context.PayloadAsReadOnlySequence());
+            }
+            return parser.ParseFrom(context.PayloadAsNewBuffer());
+        }
+
         public partial class WalletClient : ClientBase<WalletClient>
         {
             /// <summary>

@@ -93,7 +93,7 @@ namespace Stub.Node
             Applies<TransferContract>((c, _) =>
             {
                 Require(c.Amount > 0, "the amount must be positive");
-                Require(c.ToAddress != c.OwnerAddress, "cannot transfer to the owner itself");
+                Require(c.ToAddress != c.OwnerAddress && IsAddress(c.ToAddress), "the receiver must be another address");
                 Pay(c.OwnerAddress, -c.Amount);
                 Open(c.ToAddress);
                 Pay(c.ToAddress, c.Amount);

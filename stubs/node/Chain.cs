@@ -57,6 +57,8 @@ namespace Stub.Node
                 Open(Register(Convert.FromHexString(genesis["PrivateKey"]))).Balance = long.Parse(genesis["Balance"]);
             AddBlock(null, null);
             Basics();
+            Assets();
+            Contracts();
         }
 
         public IMessage Call(MethodDescriptor method, IMessage request, string caller)
@@ -278,7 +280,10 @@ namespace Stub.Node
             trace.BlockIdentifier = new BlockBalanceTrace.Types.BlockIdentifier { Hash = Id(block), Number = raw.Number };
             traces.Add(trace);
             balances.Add(accounts.ToDictionary(a => a.Key, a => a.Value.Balance));
+            OnBlock();
             return block;
         }
+
+        partial void OnBlock();
     }
 }

@@ -59,6 +59,8 @@ namespace Stub.Node
             Basics();
             Assets();
             Contracts();
+            Markets();
+            Shielded();
         }
 
         public IMessage Call(MethodDescriptor method, IMessage request, string caller)
@@ -141,9 +143,13 @@ namespace Stub.Node
         static ByteString Owner(IMessage contract) =>
             Field(contract, "owner_address") is { IsEmpty: false } owner ? owner : Field(contract, "transparent_from_address");
 
-        Transaction Build(IMessage contract)
+        /// <summary>
+        /// A transaction holding the contract, of the ContractType named like the contract's message
+        /// (the storage contracts, which have none, are CustomContract).
+        /// </summary>
+        Transaction Build(IMessage contract, ContractType? given = null)
         {
-            var type = ContractTypes.FindValueByName(contract.Descriptor.Name)?.Number ?? (int)ContractType.CustomContract;
+            var type = (int?)given ?? ContractTypes.FindValueByName(contract.Descriptor.Name)?.Number ?? (int)ContractType.CustomContract;
             var raw = new Transaction.Types.RawBody();
             raw.Contract.Add(new Transaction.Types.Contract { Type = (ContractType)type, Parameter = Any.Pack(contract) });
             return Stamp(new Transaction { RawData = raw });

@@ -99,7 +99,8 @@ namespace TronNet.Protocol.Tests
 
             var listed = wallet.ListWitnesses(new EmptyMessage()).Witnesses;
             Assert.Equal(2, listed.Single(w => w.Address == a).VoteCount);
-            Assert.Equal((3L, "b2.example"), listed.Single(w => w.Address == b) is var w2 ? (w2.VoteCount, w2.Url.ToStringUtf8()) : default);
+            var listedB = listed.Single(w => w.Address == b);
+            Assert.Equal((3L, "b2.example"), (listedB.VoteCount, listedB.Url.ToStringUtf8()));
 
             // The vote's own block and the next one each earn 2 * 50 / 100 + 3 * 80 / 100 = 1 + 2.
             node.Fund(1);

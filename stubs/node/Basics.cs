@@ -47,7 +47,11 @@ namespace Stub.Node
                     BlockIdentifier = new BlockBalanceTrace.Types.BlockIdentifier { Hash = Id(block), Number = Number(block) },
                 };
             });
-            On<Account>("GetAccountNet", r => Resources(r.Address) is var x ? new AccountNetMessage { FreeNetUsed = x.FreeNetUsed, FreeNetLimit = x.FreeNetLimit, NetUsed = x.NetUsed, NetLimit = x.NetLimit, TotalNetLimit = x.TotalNetLimit, TotalNetWeight = x.TotalNetWeight } : null);
+            On<Account>("GetAccountNet", r =>
+            {
+                var x = Resources(r.Address);
+                return new AccountNetMessage { FreeNetUsed = x.FreeNetUsed, FreeNetLimit = x.FreeNetLimit, NetUsed = x.NetUsed, NetLimit = x.NetLimit, TotalNetLimit = x.TotalNetLimit, TotalNetWeight = x.TotalNetWeight };
+            });
             On<Account>("GetAccountResource", r => Resources(r.Address));
             On<EmptyMessage>("GenerateAddress", _ =>
             {

@@ -78,7 +78,11 @@ namespace Stub.Node
             {
                 NoteTxs = { Sent(ByteString.Empty, r.StartBlockIndex, r.EndBlockIndex, r.Ovk).Select(n => new DecryptNotes.Types.NoteTx { Note = n.Note, Txid = n.Txid, Index = n.Index }) },
             });
-            On<NoteParameters>("IsSpend", r => Spent(r.Note, r.Nk) is var spent ? new SpendResult { Result = spent, Message = spent ? "input note already spent" : "input note not spent or not exists" } : null);
+            On<NoteParameters>("IsSpend", r =>
+            {
+                var spent = Spent(r.Note, r.Nk);
+                return new SpendResult { Result = spent, Message = spent ? "the note is spent" : "the note is not spent, or unknown" };
+            });
             On<OutputPointInfo>("GetMerkleTreeVoucherInfo", r =>
             {
                 var root = H("root", notes.Where(n => n.Contract.IsEmpty).Select(n => n.Commitment).ToArray());

@@ -18,11 +18,11 @@ namespace TronNet.Protocol.Tests
         [Fact]
         public void ShieldedAddressMessagesPrintAndParseAsJson()
         {
-            var payment = new PaymentAddressMessage { Diversifier = new DiversifierMessage { D = Bytes("d-11") }, TransmissionKey = Bytes("pkd"), PaymentAddress = "ztron1x" };
+            var payment = new PaymentAddressMessage { Diversifier = new DiversifierMessage { D = Bytes("d-11") }, TransmissionKey = Bytes("pkd"), PaymentAddress = "z-test-x" };
             Assert.Contains("\"pkD\"", payment.ToString());
             Assert.Equal(Bytes("d-11"), Schema.RoundTripJson(payment).Diversifier.D);
 
-            var info = new ShieldedAddressInfo { Sk = Bytes("sk"), Ivk = Bytes("ivk"), Diversifier = Bytes("d"), TransmissionKey = Bytes("pkd"), PaymentAddress = "ztron1y" };
+            var info = new ShieldedAddressInfo { Sk = Bytes("sk"), Ivk = Bytes("ivk"), Diversifier = Bytes("d"), TransmissionKey = Bytes("pkd"), PaymentAddress = "z-test-y" };
             Assert.Contains("\"d\"", info.ToString());
             Schema.RoundTripJson(info);
 

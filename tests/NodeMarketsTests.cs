@@ -67,11 +67,11 @@ namespace TronNet.Protocol.Tests
         public void ExchangesPoolInProportionAndSwapByConstantProduct()
         {
             var (key, owner, token) = Trader();
-            var trx = Utf8("_");
-            node.Apply(wallet.ExchangeCreate(new ExchangeCreateContract { OwnerAddress = owner, FirstTokenId = token, FirstTokenBalance = 100, SecondTokenId = trx, SecondTokenBalance = 1_000_000 }), key);
+            var balanceId = Utf8("_");
+            node.Apply(wallet.ExchangeCreate(new ExchangeCreateContract { OwnerAddress = owner, FirstTokenId = token, FirstTokenBalance = 100, SecondTokenId = balanceId, SecondTokenBalance = 1_000_000 }), key);
             var id = wallet.ListExchanges(new EmptyMessage()).Exchanges.Single(e => e.CreatorAddress == owner).ExchangeId;
             node.Apply(wallet.ExchangeInject(new ExchangeInjectContract { OwnerAddress = owner, ExchangeId = id, TokenId = token, Quant = 50 }), key);
-            node.Apply(wallet.ExchangeWithdraw(new ExchangeWithdrawContract { OwnerAddress = owner, ExchangeId = id, TokenId = trx, Quant = 300_000 }), key);
+            node.Apply(wallet.ExchangeWithdraw(new ExchangeWithdrawContract { OwnerAddress = owner, ExchangeId = id, TokenId = balanceId, Quant = 300_000 }), key);
             var pool = wallet.GetExchangeById(Id(id));
             Assert.Equal((120L, 1_200_000L), (pool.FirstTokenBalance, pool.SecondTokenBalance));
 
@@ -91,14 +91,14 @@ namespace TronNet.Protocol.Tests
         public void MarketOrdersHoldWhatTheySellUntilCancelled()
         {
             var (key, owner, token) = Trader();
-            var trx = Utf8("_");
-            var first = wallet.MarketSellAsset(new MarketSellAssetContract { OwnerAddress = owner, SellTokenId = token, SellTokenQuantity = 100, BuyTokenId = trx, BuyTokenQuantity = 500 });
+            var balanceId = Utf8("_");
+            var first = wallet.MarketSellAsset(new MarketSellAssetContract { OwnerAddress = owner, SellTokenId = token, SellTokenQuantity = 100, BuyTokenId = balanceId, BuyTokenQuantity = 500 });
             node.Apply(first, key);
-            node.Apply(wallet.MarketSellAsset(new MarketSellAssetContract { OwnerAddress = owner, SellTokenId = token, SellTokenQuantity = 40, BuyTokenId = trx, BuyTokenQuantity = 300 }), key);
+            node.Apply(wallet.MarketSellAsset(new MarketSellAssetContract { OwnerAddress = owner, SellTokenId = token, SellTokenQuantity = 40, BuyTokenId = balanceId, BuyTokenQuantity = 300 }), key);
             Assert.Equal(860, wallet.GetAccount(new Account { Address = owner }).Asset[token.ToStringUtf8()]);
             Assert.Equal(100, wallet.GetMarketOrderById(new BytesMessage { Value = first.Txid }).SellTokenQuantity);
             Assert.Equal(2, wallet.GetMarketOrderByAccount(new BytesMessage { Value = owner }).Orders.Count);
-            var pair = new MarketOrderPair { SellTokenId = token, BuyTokenId = trx };
+            var pair = new MarketOrderPair { SellTokenId = token, BuyTokenId = balanceId };
             Assert.Equal(2, wallet.GetMarketOrderListByPair(pair).Orders.Count);
             Assert.Equal(new[] { (100L, 500L), (40L, 300L) }, wallet.GetMarketPriceByPair(pair).Prices.Select(p => (p.SellTokenQuantity, p.BuyTokenQuantity)));
             Assert.Contains(pair, wallet.GetMarketPairList(new EmptyMessage()).OrderPair);

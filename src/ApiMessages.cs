@@ -12401,7 +12401,7 @@ namespace TronNet.Protocol {
     public const int AkFieldNumber = 2;
     private pb::ByteString ak_ = pb::ByteString.Empty;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pb::ByteString AuthorizationKey {
+    public pb::ByteString Ak {
       get { return ak_; }
       set {
         ak_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
@@ -12412,7 +12412,7 @@ namespace TronNet.Protocol {
     public const int NkFieldNumber = 3;
     private pb::ByteString nk_ = pb::ByteString.Empty;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pb::ByteString NullifierKey {
+    public pb::ByteString Nk {
       get { return nk_; }
       set {
         nk_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
@@ -12455,8 +12455,8 @@ namespace TronNet.Protocol {
         return true;
       }
       if (!object.Equals(Note, other.Note)) return false;
-      if (AuthorizationKey != other.AuthorizationKey) return false;
-      if (NullifierKey != other.NullifierKey) return false;
+      if (Ak != other.Ak) return false;
+      if (Nk != other.Nk) return false;
       if (Position != other.Position) return false;
       if (ShieldedTRC20ContractAddress != other.ShieldedTRC20ContractAddress) return false;
       return Equals(_unknownFields, other._unknownFields);
@@ -12466,8 +12466,8 @@ namespace TronNet.Protocol {
     public override int GetHashCode() {
       int hash = 1;
       if (note_ != null) hash ^= Note.GetHashCode();
-      if (AuthorizationKey.Length != 0) hash ^= AuthorizationKey.GetHashCode();
-      if (NullifierKey.Length != 0) hash ^= NullifierKey.GetHashCode();
+      if (Ak.Length != 0) hash ^= Ak.GetHashCode();
+      if (Nk.Length != 0) hash ^= Nk.GetHashCode();
       if (Position != 0L) hash ^= Position.GetHashCode();
       if (ShieldedTRC20ContractAddress.Length != 0) hash ^= ShieldedTRC20ContractAddress.GetHashCode();
       if (_unknownFields != null) {
@@ -12492,13 +12492,13 @@ namespace TronNet.Protocol {
         output.WriteRawTag(10);
         output.WriteMessage(Note);
       }
-      if (AuthorizationKey.Length != 0) {
+      if (Ak.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteBytes(AuthorizationKey);
+        output.WriteBytes(Ak);
       }
-      if (NullifierKey.Length != 0) {
+      if (Nk.Length != 0) {
         output.WriteRawTag(26);
-        output.WriteBytes(NullifierKey);
+        output.WriteBytes(Nk);
       }
       if (Position != 0L) {
         output.WriteRawTag(32);
@@ -12519,11 +12519,11 @@ namespace TronNet.Protocol {
       if (note_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Note);
       }
-      if (AuthorizationKey.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeBytesSize(AuthorizationKey);
+      if (Ak.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Ak);
       }
-      if (NullifierKey.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeBytesSize(NullifierKey);
+      if (Nk.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Nk);
       }
       if (Position != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Position);
@@ -12548,11 +12548,11 @@ namespace TronNet.Protocol {
         }
         Note.MergeFrom(other.Note);
       }
-      if (other.AuthorizationKey.Length != 0) {
-        AuthorizationKey = other.AuthorizationKey;
+      if (other.Ak.Length != 0) {
+        Ak = other.Ak;
       }
-      if (other.NullifierKey.Length != 0) {
-        NullifierKey = other.NullifierKey;
+      if (other.Nk.Length != 0) {
+        Nk = other.Nk;
       }
       if (other.Position != 0L) {
         Position = other.Position;
@@ -12588,11 +12588,11 @@ namespace TronNet.Protocol {
             break;
           }
           case 18: {
-            AuthorizationKey = input.ReadBytes();
+            Ak = input.ReadBytes();
             break;
           }
           case 26: {
-            NullifierKey = input.ReadBytes();
+            Nk = input.ReadBytes();
             break;
           }
           case 32: {

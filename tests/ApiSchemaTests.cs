@@ -26,7 +26,7 @@ namespace TronNet.Protocol.Tests
             Assert.Contains("\"d\"", info.ToString());
             Schema.RoundTripJson(info);
 
-            var nf = new NfTRC20Parameters { AuthorizationKey = Bytes("ak"), NullifierKey = Bytes("nk"), Position = 4 };
+            var nf = new NfTRC20Parameters { Ak = Bytes("ak"), Nk = Bytes("nk"), Position = 4 };
             var json = JsonFormatter.Default.Format(nf);
             Assert.Contains("\"ak\": \"YWs=\"", json);
             Assert.Contains("\"nk\": \"bms=\"", json);

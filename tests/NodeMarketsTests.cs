@@ -200,7 +200,7 @@ namespace TronNet.Protocol.Tests
             var moved = wallet.CreateShieldedContractParametersWithoutAsk(transfer);
             Assert.Equal("transfer", moved.ParameterType);
             Assert.Equal(wallet.CreateShieldNullifier(new NfParameters { Note = note.Note, Nk = alice.Nk }).Value, moved.SpendDescription.Single().Nullifier);
-            Assert.True(wallet.IsShieldedTRC20ContractNoteSpent(new NfTRC20Parameters { Note = note.Note, AuthorizationKey = alice.Ak, NullifierKey = alice.Nk, ShieldedTRC20ContractAddress = contract }).IsSpent);
+            Assert.True(wallet.IsShieldedTRC20ContractNoteSpent(new NfTRC20Parameters { Note = note.Note, Ak = alice.Ak, Nk = alice.Nk, ShieldedTRC20ContractAddress = contract }).IsSpent);
             Assert.True(wallet.ScanShieldedTRC20NotesByIvk(scan).NoteTxs.Single().IsSpent);
 
             var signature = Utf8("spend authority signature");

@@ -110,7 +110,7 @@ namespace Stub.Node
             {
                 NoteTxs = { Sent(r.ShieldedTRC20ContractAddress, r.StartBlockIndex, r.EndBlockIndex, r.Ovk).Select(n => new DecryptNotesTRC20.Types.NoteTx { Note = n.Note, Position = n.Position, Txid = n.Txid, Index = n.Index, ToAmount = n.ToAmount, TransparentToAddress = n.To }) },
             });
-            On<NfTRC20Parameters>("IsShieldedTRC20ContractNoteSpent", r => new NullifierResult { IsSpent = Spent(r.Note, r.NullifierKey) });
+            On<NfTRC20Parameters>("IsShieldedTRC20ContractNoteSpent", r => new NullifierResult { IsSpent = Spent(r.Note, r.Nk) });
             On<ShieldedTRC20TriggerContractParameters>("GetTriggerInputForShieldedTRC20Contract", r =>
                 new BytesMessage { Value = Input(r.ShieldedTRC20Parameters ?? new ShieldedTRC20Parameters(), r.SpendAuthoritySignature.Select(s => s.Value), r.Amount, r.TransparentToAddress) });
         }

@@ -43,7 +43,7 @@ namespace TronNet.Protocol.Tests
             Assert.Single(wallet.GetPaginatedAssetIssueList(new PaginatedMessage { Offset = 1, Limit = 5 }).AssetIssue);
 
             node.Apply(wallet.TransferAsset2(new TransferAssetContract { OwnerAddress = issuer, ToAddress = buyer, AssetName = Utf8(issued.Id), Amount = 200 }), key);
-            var beyond = node.Sign(wallet.TransferAsset(new TransferAssetContract { OwnerAddress = buyer, ToAddress = issuer, AssetName = Utf8(issued.Id), Amount = 201 }), buyerKey);
+            var beyond = node.SignAndBroadcast(wallet.TransferAsset(new TransferAssetContract { OwnerAddress = buyer, ToAddress = issuer, AssetName = Utf8(issued.Id), Amount = 201 }), buyerKey);
             Assert.Equal(Code.ContractValidateError, beyond.Code);
             Assert.Equal(200, Held(buyer, issued.Id));
 
@@ -67,7 +67,7 @@ namespace TronNet.Protocol.Tests
             var updated = wallet.GetAssetIssueById(new BytesMessage { Value = Utf8(issued.Id) });
             Assert.Equal(("shiny", "gold.example", 7L, 70L), (updated.Description.ToStringUtf8(), updated.Url.ToStringUtf8(), updated.FreeAssetNetLimit, updated.PublicFreeAssetNetLimit));
             Assert.Equal(790, Held(issuer, issued.Id));
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.UnfreezeAsset2(new UnfreezeAssetContract { OwnerAddress = issuer }).Transaction, key).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.UnfreezeAsset2(new UnfreezeAssetContract { OwnerAddress = issuer }).Transaction, key).Code);
         }
 
         [Fact]
@@ -89,12 +89,12 @@ namespace TronNet.Protocol.Tests
                 OwnerAddress = voter,
                 Votes = { new VoteWitnessContract.Types.Vote { VoteAddress = a, VoteCount = forA }, new VoteWitnessContract.Types.Vote { VoteAddress = b, VoteCount = forB } },
             };
-            var tooMany = node.Sign(wallet.VoteWitnessAccount(Votes(3, 3)), voterKey);
+            var tooMany = node.SignAndBroadcast(wallet.VoteWitnessAccount(Votes(3, 3)), voterKey);
             Assert.Equal(Code.ContractValidateError, tooMany.Code);
             Assert.Contains("exceed", tooMany.Message.ToStringUtf8());
             var notWitness = Votes(1, 1);
             notWitness.Votes[1].VoteAddress = voter;
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.VoteWitnessAccount2(notWitness).Transaction, voterKey).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.VoteWitnessAccount2(notWitness).Transaction, voterKey).Code);
             node.Apply(wallet.VoteWitnessAccount2(Votes(2, 3)), voterKey);
 
             var listed = wallet.ListWitnesses(new EmptyMessage()).Witnesses;
@@ -134,13 +134,13 @@ namespace TronNet.Protocol.Tests
             node.Apply(wallet.UnfreezeBalance2(new UnfreezeBalanceContract { OwnerAddress = owner, Resource = ResourceCode.Energy, ReceiverAddress = receiver }), key);
             Assert.Equal(0, wallet.GetAccountResource(new Account { Address = receiver }).EnergyLimit);
             Assert.Empty(wallet.GetDelegatedResource(new DelegatedResourceMessage { FromAddress = owner, ToAddress = receiver }).DelegatedResource);
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.UnfreezeBalance(new UnfreezeBalanceContract { OwnerAddress = owner, Resource = ResourceCode.Energy }), key).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.UnfreezeBalance(new UnfreezeBalanceContract { OwnerAddress = owner, Resource = ResourceCode.Energy }), key).Code);
 
             node.Apply(wallet.BuyStorage(new BuyStorageContract { OwnerAddress = owner, Quant = 100_050 }), key);
             node.Apply(wallet.BuyStorageBytes(new BuyStorageBytesContract { OwnerAddress = owner, StorageBytes = 500 }), key);
             node.Apply(wallet.SellStorage(new SellStorageContract { OwnerAddress = owner, StorageBytes = 300 }), key);
             Assert.Equal(1_000 + 500 - 300, wallet.GetAccountResource(new Account { Address = owner }).StorageLimit);
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.SellStorage(new SellStorageContract { OwnerAddress = owner, StorageBytes = 1_201 }).Transaction, key).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.SellStorage(new SellStorageContract { OwnerAddress = owner, StorageBytes = 1_201 }).Transaction, key).Code);
         }
 
         [Fact]
@@ -164,7 +164,7 @@ namespace TronNet.Protocol.Tests
             Assert.Equal((40L, 9L), (stored.ConsumeUserResourcePercent, stored.OriginEnergyLimit));
             Assert.Null(stored.Abi);
             var (otherKey, other) = node.Fund(10_000);
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.UpdateEnergyLimit(new UpdateEnergyLimitContract { OwnerAddress = other, ContractAddress = address, OriginEnergyLimit = 1 }).Transaction, otherKey).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.UpdateEnergyLimit(new UpdateEnergyLimitContract { OwnerAddress = other, ContractAddress = address, OriginEnergyLimit = 1 }).Transaction, otherKey).Code);
 
             var call = new TriggerSmartContract { OwnerAddress = owner, ContractAddress = address, Data = Utf8("get()"), CallValue = 500 };
             var expected = ByteString.CopyFrom(SHA256.HashData(address.ToByteArray().Concat(Utf8("get()").ToByteArray()).ToArray()));

@@ -57,13 +57,13 @@ namespace TronNet.Protocol.Tests
             Assert.False(unsigned.Result);
 
             var headBefore = wallet.GetNowBlock(new EmptyMessage()).BlockHeader.RawData.Number;
-            var tooMuch = node.Sign(wallet.CreateTransaction(Transfer(from, node.Genesis, 500_001)), key);
+            var tooMuch = node.SignAndBroadcast(wallet.CreateTransaction(Transfer(from, node.Genesis, 500_001)), key);
             Assert.Equal(Code.ContractValidateError, tooMuch.Code);
             Assert.Contains("too small", tooMuch.Message.ToStringUtf8());
             Assert.Equal(500_000, node.Balance(from));
             Assert.Equal(headBefore, wallet.GetNowBlock(new EmptyMessage()).BlockHeader.RawData.Number);
 
-            var wrongKey = node.Sign(tx, node.GenesisKey);
+            var wrongKey = node.SignAndBroadcast(tx, node.GenesisKey);
             Assert.Equal(Code.Sigerror, wrongKey.Code);
 
             var signed = node.Apply(tx, key);
@@ -116,7 +116,7 @@ namespace TronNet.Protocol.Tests
             Assert.Equal(ByteString.Empty, wallet.GetAccount(new Account { Address = created }).Address);
             node.Apply(wallet.CreateAccount2(new AccountCreateContract { OwnerAddress = owner, AccountAddress = created }), key);
             Assert.Equal(created, wallet.GetAccount(new Account { Address = created }).Address);
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.CreateAccount(new AccountCreateContract { OwnerAddress = owner, AccountAddress = created }), key).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.CreateAccount(new AccountCreateContract { OwnerAddress = owner, AccountAddress = created }), key).Code);
 
             node.Apply(wallet.UpdateAccount2(new AccountUpdateContract { OwnerAddress = owner, AccountName = Utf8("alice") }), key);
             node.Apply(wallet.SetAccountId(new SetAccountIdContract { OwnerAddress = owner, AccountId = Utf8("alice-id") }), key);
@@ -124,7 +124,7 @@ namespace TronNet.Protocol.Tests
             Assert.Equal(owner, byId.Address);
             Assert.Equal("alice", byId.AccountName.ToStringUtf8());
             var (otherKey, other) = node.Fund(10_000);
-            var taken = node.Sign(wallet.SetAccountId(new SetAccountIdContract { OwnerAddress = other, AccountId = Utf8("alice-id") }), otherKey);
+            var taken = node.SignAndBroadcast(wallet.SetAccountId(new SetAccountIdContract { OwnerAddress = other, AccountId = Utf8("alice-id") }), otherKey);
             Assert.Equal(Code.ContractValidateError, taken.Code);
             Assert.Contains("taken", taken.Message.ToStringUtf8());
         }

@@ -27,7 +27,7 @@ namespace TronNet.Protocol.Tests
             Genesis = Wallet.CreateAddress(new BytesMessage { Value = GenesisKey }).Value;
         }
 
-        public Return Sign(Transaction tx, ByteString key) =>
+        public Return SignAndBroadcast(Transaction tx, ByteString key) =>
             Wallet.BroadcastTransaction(Wallet.GetTransactionSign(new TransactionSign { Transaction = tx, PrivateKey = key }));
 
         /// <summary>Signs with the key and broadcasts: the node must accept it.</summary>

@@ -52,9 +52,9 @@ namespace TronNet.Protocol.Tests
             Assert.Equal(new[] { owner, other }, wallet.GetProposalById(Id(first.ProposalId)).Approvals);
             node.Apply(wallet.ProposalApprove(new ProposalApproveContract { OwnerAddress = owner, ProposalId = first.ProposalId }), key);
             Assert.Equal(new[] { other }, wallet.GetProposalById(Id(first.ProposalId)).Approvals);
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.ProposalApprove(new ProposalApproveContract { OwnerAddress = owner, ProposalId = first.ProposalId }).Transaction, key).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.ProposalApprove(new ProposalApproveContract { OwnerAddress = owner, ProposalId = first.ProposalId }).Transaction, key).Code);
 
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.ProposalDelete(new ProposalDeleteContract { OwnerAddress = other, ProposalId = first.ProposalId }).Transaction, key2).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.ProposalDelete(new ProposalDeleteContract { OwnerAddress = other, ProposalId = first.ProposalId }).Transaction, key2).Code);
             node.Apply(wallet.ProposalDelete(new ProposalDeleteContract { OwnerAddress = owner, ProposalId = first.ProposalId }), key);
             Assert.True(wallet.GetProposalById(Id(first.ProposalId)).ProposerAddress.IsEmpty);
             Assert.Equal(other, wallet.GetPaginatedProposalList(new PaginatedMessage { Limit = 1 }).Proposals.Single().ProposerAddress);
@@ -76,7 +76,7 @@ namespace TronNet.Protocol.Tests
             Assert.Equal((120L, 1_200_000L), (pool.FirstTokenBalance, pool.SecondTokenBalance));
 
             var balance = node.Balance(owner);
-            var below = node.Sign(wallet.ExchangeTransaction(new ExchangeTransactionContract { OwnerAddress = owner, ExchangeId = id, TokenId = token, Quant = 30, Expected = 240_001 }).Transaction, key);
+            var below = node.SignAndBroadcast(wallet.ExchangeTransaction(new ExchangeTransactionContract { OwnerAddress = owner, ExchangeId = id, TokenId = token, Quant = 30, Expected = 240_001 }).Transaction, key);
             Assert.Equal(Code.ContractValidateError, below.Code);
             Assert.Equal(balance, node.Balance(owner));
             node.Apply(wallet.ExchangeTransaction(new ExchangeTransactionContract { OwnerAddress = owner, ExchangeId = id, TokenId = token, Quant = 30, Expected = 240_000 }), key);
@@ -106,7 +106,7 @@ namespace TronNet.Protocol.Tests
             node.Apply(wallet.MarketCancelOrder(new MarketCancelOrderContract { OwnerAddress = owner, OrderId = first.Txid }), key);
             Assert.Equal(960, wallet.GetAccount(new Account { Address = owner }).Asset[token.ToStringUtf8()]);
             Assert.Single(wallet.GetMarketOrderListByPair(pair).Orders);
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.MarketCancelOrder(new MarketCancelOrderContract { OwnerAddress = owner, OrderId = first.Txid }).Transaction, key).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.MarketCancelOrder(new MarketCancelOrderContract { OwnerAddress = owner, OrderId = first.Txid }).Transaction, key).Code);
         }
 
         [Fact]
@@ -172,7 +172,7 @@ namespace TronNet.Protocol.Tests
             Assert.True(wallet.IsSpend(spentAsked).Result);
             Assert.Equal(new[] { true, false }, wallet.ScanAndMarkNoteByIvk(new IvkDecryptAndMarkParameters { StartBlockIndex = start, EndBlockIndex = start + 10, Ivk = alice.Ivk, Ak = alice.Ak, Nk = alice.Nk }).NoteTxs.Select(n => n.IsSpend));
             Assert.NotEqual(wallet.CreateShieldNullifier(new NfParameters { Note = mine.Note, Ak = alice.Ak, Nk = alice.Nk }), wallet.CreateShieldNullifier(new NfParameters { Note = mine.Note, Ak = bob.Ak, Nk = bob.Nk }));
-            Assert.Equal(Code.ContractValidateError, node.Sign(wallet.CreateShieldedTransactionWithoutSpendAuthSig(spend).Transaction, node.GenesisKey).Code);
+            Assert.Equal(Code.ContractValidateError, node.SignAndBroadcast(wallet.CreateShieldedTransactionWithoutSpendAuthSig(spend).Transaction, node.GenesisKey).Code);
         }
 
         [Fact]

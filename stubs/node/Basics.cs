@@ -49,8 +49,8 @@ namespace Stub.Node
             });
             On<Account>("GetAccountNet", r =>
             {
-                var x = Resources(r.Address);
-                return new AccountNetMessage { FreeNetUsed = x.FreeNetUsed, FreeNetLimit = x.FreeNetLimit, NetUsed = x.NetUsed, NetLimit = x.NetLimit, TotalNetLimit = x.TotalNetLimit, TotalNetWeight = x.TotalNetWeight };
+                var resources = Resources(r.Address);
+                return new AccountNetMessage { FreeNetUsed = resources.FreeNetUsed, FreeNetLimit = resources.FreeNetLimit, NetUsed = resources.NetUsed, NetLimit = resources.NetLimit, TotalNetLimit = resources.TotalNetLimit, TotalNetWeight = resources.TotalNetWeight };
             });
             On<Account>("GetAccountResource", r => Resources(r.Address));
             On<EmptyMessage>("GenerateAddress", _ =>
